@@ -153,7 +153,7 @@ namespace Lormebex.Ginekologia {
 				this[DLUGOSC_TRZON_KEY] = page.Dlugosc.DoubleValue;
 				this[AP_TRZON_KEY] = page.Ap.DoubleValue;
 				this[SZEROKOSC_TRZON_KEY] = page.Szerokosc.DoubleValue;
-				if(page.panel1.Visible) {
+				if(GetInt(BUDOWA_KEY) == 3) {
                     this[DLUGOSC_TRZON_KEY2] = page.dlugosc2.DoubleValue;
                     this[AP_TRZON_KEY2] = page.ap2.DoubleValue;
                     this[SZEROKOSC_TRZON_KEY2] = page.szerokosc2.DoubleValue;
