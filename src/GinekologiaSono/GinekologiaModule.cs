@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Core;
+using Lormebex.Common;
 
 namespace Lormebex.Ginekologia
 {
