@@ -104,8 +104,12 @@ namespace Lormebex.Common
 
 		public static bool Empty(object val)
 		{
-			if(val == null || val is string)
-				return string.IsNullOrEmpty((string)val);
+			double number;
+			if(val == null)
+				return true;
+			if(val is string)
+				return ((string)val).Length == 0 ||
+					double.TryParse((string)val, NumberStyles.Float, INV, out number) && number == 0.0;
 			if(val is bool)
 				return !(bool)val;
 			return val is IConvertible && Convert.ToDouble(val, INV) == 0.0;
