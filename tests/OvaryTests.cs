@@ -155,11 +155,11 @@ namespace Lormebex.Ginekologia.Tests
 				object v = d[k];
 				if(v is DataList)
 				{
-					AbstractDataModule item = (AbstractDataModule)Activator.CreateInstance(((DataList)v).ItemType);
-					item.Initialize();
+					DataList list = (DataList)v;
+					list.AddNew();
+					AbstractDataModule item = list[list.Count];
 					items[item] = item is PecherzykDataModule ? PecherzykDataModule.WIELKOSC_KEY : "wielx";
 					item[items[item]] = 4.5;
-					((DataList)v).Add(item);
 					e[k] = v;
 				}
 				else

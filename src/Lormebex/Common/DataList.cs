@@ -19,11 +19,17 @@ namespace Lormebex.Common
 		public DataList(Type itemType, int count, AbstractDataModule parent) : this(itemType)
 		{
 			for(int i = 0; i < count; ++i)
-			{
-				AbstractDataModule item = (AbstractDataModule)Activator.CreateInstance(itemType);
-				item.Initialize();
-				Add(item);
-			}
+				AddNew();
+		}
+
+		/// <summary>
+		/// Dodaje na koniec nowy, zainicjowany rekord.
+		/// </summary>
+		public void AddNew()
+		{
+			AbstractDataModule item = (AbstractDataModule)Activator.CreateInstance(itemType);
+			item.Initialize();
+			items.Add(item);
 		}
 
 		public Type ItemType
@@ -39,11 +45,6 @@ namespace Lormebex.Common
 		public AbstractDataModule this[int i]
 		{
 			get { return (AbstractDataModule)items[i - 1]; }
-		}
-
-		public void Add(AbstractDataModule item)
-		{
-			items.Add(item);
 		}
 
 		public void RemoveAt(int i)

@@ -128,9 +128,7 @@ namespace Lormebex.Common
 			if(maxItems > 0 && dataList.Count >= maxItems)
 				return;
 			Zapisz();
-			AbstractDataModule item = (AbstractDataModule)Activator.CreateInstance(childDataType);
-			item.Initialize();
-			dataList.Add(item);
+			dataList.AddNew();
 			currentItem = dataList.Count;
 			Pokaz();
 		}
