@@ -26,7 +26,7 @@ namespace Lormebex.Ginekologia.Tests
 		[Fact]
 		public void LastPeriodGivesDayOfCycleOrText()
 		{
-			con.Page1.OstatniaMiesiaczka.Value = DateTime.Today.AddDays(-10);
+			con.Page1.OstatniaMiesiaczka.Value = con.Page1.OstatniaMiesiaczka.Value.AddDays(-10);
 			Assert.Contains("Dzień cyklu: 11.", Report());
 			((AbstractDataModule)m.Data).SetRadioData(2, con.Page1);
 			con.Page1.OstatnieMiesiaczkaText.Text = "przed rokiem";

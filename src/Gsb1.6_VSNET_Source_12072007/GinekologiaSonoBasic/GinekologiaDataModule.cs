@@ -392,7 +392,7 @@ namespace Lormebex.Ginekologia {
                 try
                 {
                     DateTime data_badania = (DateTime)((BadanieDataModule)this[BADANIE_TAB_KEY])[BadanieDataModule.DATA_BADANIA_KEY];
-                    TimeSpan tspan = data_badania.Subtract(GetDateTime(OM_KEY));
+                    TimeSpan tspan = data_badania.Date.Subtract(GetDateTime(OM_KEY).Date);
                     if (tspan.Days >= 0)
                         dzien = tspan.Days + 1;
                 }
