@@ -95,7 +95,14 @@ namespace Lormebex.Ginekologia.Tests
 			Assert.Contains("Wnioski: Torbiel jajnika prawego.", r);
 			using(Bitmap b = new Bitmap(600, 2000))
 			using(Graphics g = Graphics.FromImage(b))
+			{
 				Assert.True(render.Paint(g, new RectangleF(0, 0, 600, 2000)) > 100);
+				// spacja między słowami zajmuje miejsce: "ab ab" nie mieści się w wierszu szerokim na "abab"
+				Render slowa = new Render();
+				slowa.Write("ab ab");
+				float abab = g.MeasureString("abab", Render.DefaultFont, PointF.Empty, StringFormat.GenericTypographic).Width;
+				Assert.True(slowa.Paint(g, new RectangleF(0, 0, abab + 1, 100)) > slowa.Paint(g, new RectangleF(0, 0, 600, 100)));
+			}
 		}
 
 		[Fact]

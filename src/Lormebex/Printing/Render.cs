@@ -20,6 +20,8 @@ namespace Lormebex.Printing
 			public bool SetMargin, ResetMargin, NewLine;
 		}
 
+		// jak GenericTypographic, ale spacja na końcu słowa też ma szerokość
+		private static readonly StringFormat format = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormat.GenericTypographic.FormatFlags | StringFormatFlags.MeasureTrailingSpaces };
 		private ArrayList fragments = new ArrayList();
 		private Font font = DefaultFont;
 
@@ -93,13 +95,13 @@ namespace Lormebex.Printing
 					for(int i = 0; i < words.Length; ++i)
 					{
 						string text = i < words.Length - 1 ? words[i] + " " : words[i];
-						float width = g.MeasureString(text, f.Font, PointF.Empty, StringFormat.GenericTypographic).Width;
+						float width = g.MeasureString(text, f.Font, PointF.Empty, format).Width;
 						if(x + width > bounds.Right && x > margin)
 						{
 							x = margin;
 							y += line;
 						}
-						g.DrawString(text, f.Font, Brushes.Black, x, y, StringFormat.GenericTypographic);
+						g.DrawString(text, f.Font, Brushes.Black, x, y, format);
 						x += width;
 					}
 				}
