@@ -86,11 +86,11 @@ namespace Lormebex.Ginekologia.Tests
 			d.GetData(j);
 			DataList list = d.GetDataList(JajnikDataModule.TORBIEL_KEY);
 			Assert.Equal(new[] { 11d, 22d }, new[] { list[1].GetDouble(TorbielDataModule.WIELKOSC_X_KEY), list[2].GetDouble(TorbielDataModule.WIELKOSC_X_KEY) });
-			Assert.Contains(N("torbiel:\n1. gładkościenna, jednokomorowa, wielkość 11~mm~x~\n2. gładkościenna, wielokomorowa, wielkość 22~mm~x~\n"), R(d));
+			Assert.Contains(N("torbiel:\n1. gładkościenna, jednokomorowa, wielkość 11~mm\n2. gładkościenna, wielokomorowa, wielkość 22~mm\n"), R(d));
 			j.TorbielSelector.Usun();
 			d.GetData(j);
 			Assert.Equal(1, list.Count);
-			Assert.Contains(N("torbiel:\n1. gładkościenna, wielokomorowa, wielkość 22~mm~x~\n"), R(d));
+			Assert.Contains(N("torbiel:\n1. gładkościenna, wielokomorowa, wielkość 22~mm\n"), R(d));
 		}
 
 		[Fact]
@@ -136,8 +136,8 @@ namespace Lormebex.Ginekologia.Tests
 			j.textBoxKomentAll.Text = "kontrola";
 			d.GetData(j);
 			Assert.Equal(N("wielkość 30~mm~x~20~mm~x~10~mm, objętość 3.14~cm³, powiększony przez:\n"
-				+ "zmianę litą:\n1. bez torebki, wielkość 7~mm~x~\n"
-				+ "zmianę torbielowato-litą:\n1. gładkościenna, jednokomorowa, wielkość 8~mm~x~\n"
+				+ "zmianę litą:\n1. bez torebki, wielkość 7~mm\n"
+				+ "zmianę torbielowato-litą:\n1. gładkościenna, jednokomorowa, wielkość 8~mm\n"
 				+ "może odpowiadać teratoma\nobraz podejrzany onkologicznie brodawki\n"
 				+ "z pęcherzykiem(ami): 12~mm, 15~mm\nz ciałkiem(ami) żółtym(i) o wymiarach: 20~mm~x~18~mm\nkontrola\n"), R(d));
 		}

@@ -129,16 +129,16 @@ namespace Lormebex.Ginekologia
 			if(!EmptyVal(WIELKOSC_X_KEY))
 			{
 				render.Write(GetDouble(WIELKOSC_X_KEY).
-					ToString(INV) + "\u00A0mm\u00A0x\u00A0");
+					ToString(INV) + "\u00A0mm");
 			}
 			if(!EmptyVal(WIELKOSC_Y_KEY))
 			{
-				render.Write(GetDouble(WIELKOSC_Y_KEY).
+				render.Write((EmptyVal(WIELKOSC_X_KEY) ? "" : "\u00A0x\u00A0") + GetDouble(WIELKOSC_Y_KEY).
 					ToString(INV) + "\u00A0mm");
 			}
 			if(!EmptyVal(WIELKOSC_Z_KEY))
 			{
-				render.Write("\u00A0x\u00A0" +
+				render.Write((EmptyVal(WIELKOSC_X_KEY) && EmptyVal(WIELKOSC_Y_KEY) ? "" : "\u00A0x\u00A0") +
 					GetDouble(WIELKOSC_Z_KEY).ToString(INV)
 					+ "\u00A0mm");
 			}

@@ -60,16 +60,16 @@ namespace Lormebex.Ginekologia
 			if(!EmptyVal(WYMIAR_X_KEY))
 			{
 				render.Write(GetDouble(WYMIAR_X_KEY).
-					ToString(INV) + "\u00A0mm\u00A0x\u00A0");
+					ToString(INV) + "\u00A0mm");
 			}
 			if(!EmptyVal(WYMIAR_Y_KEY))
 			{
-				render.Write(GetDouble(WYMIAR_Y_KEY).
+				render.Write((EmptyVal(WYMIAR_X_KEY) ? "" : "\u00A0x\u00A0") + GetDouble(WYMIAR_Y_KEY).
 					ToString(INV) + "\u00A0mm");
 			}
 			if(!EmptyVal(WYMIAR_Z_KEY))
 			{
-				render.Write("\u00A0x\u00A0" +
+				render.Write((EmptyVal(WYMIAR_X_KEY) && EmptyVal(WYMIAR_Y_KEY) ? "" : "\u00A0x\u00A0") +
 					GetDouble(WYMIAR_Z_KEY).ToString(INV)
 					+ "\u00A0mm");
 			}
