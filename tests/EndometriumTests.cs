@@ -74,7 +74,7 @@ namespace Lormebex.Ginekologia.Tests
 			p.postAbort.Checked = true;
 			p.postPart.Checked = true;
 			string r = Report(m);
-			Assert.Contains("Endometrium grubość: 8\u00A0mm, , objętość (VOCAL): 2.5\u00A0cm³, obecne echo środkowe, "
+			Assert.Contains("Endometrium grubość: 8\u00A0mm, objętość (VOCAL): 2.5\u00A0cm³, obecne echo środkowe, "
 				+ "kształt jamy macicy (USG 3D): łukowaty", r);
 			Assert.Contains("echostruktura pasmowata, granice zewnętrzne niewyraźne, płyn w jamie macicy - szerokość 3\u00A0mm. \n"
 				+ "Odpowiada obrazem: fazy wydzielniczej\nZmiana(y)_hiperechogeniczna(e)_w_jamie_macicy: \n"

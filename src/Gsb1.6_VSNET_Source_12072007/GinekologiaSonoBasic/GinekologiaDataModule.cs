@@ -534,9 +534,7 @@ namespace Lormebex.Ginekologia {
 					}
                     if (!EmptyVal(OBJETOSC_KEY)) {
                         render.Write("objętość " + GetString(OBJETOSC_KEY) + "\u00A0cm³, ");
-                    } else {
-						render.Write(", ");
-					}
+                    }
 					int wielkoscrodz = GetInt(WIElKOSC_RODZ_KEY);
 					if(wielkoscrodz == 1) {
 						render.Write("prawidłowa");
@@ -664,7 +662,7 @@ namespace Lormebex.Ginekologia {
 					render.Write(GetDouble(GRUBISC_ENDOMETRIUM_KEY).ToString(INV) + "\u00A0mm, ");
 
 					if(GetBool(OBJETOSC_CHECK_KEY) && GetDouble(OBJETOSC_ENDOMETRIUM_KEY) > 0.0) {
-						render.Write(", objętość (VOCAL): ");
+						render.Write("objętość (VOCAL): ");
 						render.Write(GetDouble(OBJETOSC_ENDOMETRIUM_KEY).ToString(INV) + "\u00A0cm³, ");
 					}
 					if(GetBool(ECHO_SRODKOWE_KEY)) {
