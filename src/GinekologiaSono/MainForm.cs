@@ -69,6 +69,7 @@ namespace Lormebex.Ginekologia
 			podglad.AutoScroll = true;
 			podglad.ClientSize = new Size(780, 700);
 			podglad.Controls.Add(obraz);
+			podglad.Disposed += delegate { strona.Dispose(); };
 			podglad.Show(this);
 		}
 
