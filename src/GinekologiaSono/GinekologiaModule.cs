@@ -19,15 +19,15 @@ namespace Lormebex.Ginekologia
             base.SetProperty(propName, val);
             if (propName.Equals("macica"))
             {
-                GinekologiaDataModule.macica m = ((GinekologiaDataModule)(object)data).LoadMacicaData(DataManager.Instance);
-                ((GinekologiaControl)(object)control).Page2.StanPoUsunieciuMacicyCheckBox.Checked = m.usunieta;
-                ((GinekologiaControl)(object)control).Page2.checkBoxWrodzonyBrakMacicy.Checked = m.wrodz;
+                GinekologiaDataModule.macica m = ((GinekologiaDataModule)data).LoadMacicaData(DataManager.Instance);
+                ((GinekologiaControl)control).Page2.StanPoUsunieciuMacicyCheckBox.Checked = m.usunieta;
+                ((GinekologiaControl)control).Page2.checkBoxWrodzonyBrakMacicy.Checked = m.wrodz;
             }
         }
 
         public override void GetData()
         {
-            GinekologiaControl con = (GinekologiaControl)(object)control;
+            GinekologiaControl con = (GinekologiaControl)control;
             ((AbstractDataModule)data).GetData(new Control[] {
                 con, con.Page1, con.Page2, con.Page3, con.Page4,
                 con.Page5, con.Page6, con.Page7, con.Page8,
@@ -37,7 +37,7 @@ namespace Lormebex.Ginekologia
 
         public override void SetData()
         {
-            GinekologiaControl con = (GinekologiaControl)(object)control;
+            GinekologiaControl con = (GinekologiaControl)control;
             ((AbstractDataModule)data).SetData(new Control[] {
                 con, con.Page1, con.Page2, con.Page3, con.Page4,
                 con.Page5, con.Page6, con.Page7, con.Page8,
@@ -54,7 +54,7 @@ namespace Lormebex.Ginekologia
         {
             try
             {
-                Control ctl = (Control)(object)control;
+                Control ctl = (Control)control;
                 if (ctl.Controls != null && ctl.Controls.Count > 0)
                 {
                     ctl.Controls[0].Dispose();
