@@ -876,13 +876,7 @@ namespace Lormebex.Ginekologia
 			PecherzykSelector.Enabled = PecherzykGroup.Enabled =  PecherzykCheckBox.Checked;
 		}
 		private void SetObjetosc() {
-			double x, y, z;
-			var obj = 0d;
-
-			x = WielkoscX.DoubleValue;
-			y = WielkoscY.DoubleValue;
-			z = WielkoscZ.DoubleValue;
-            obj = 0.524 * x * y * z / 1000.0;
+			double obj = 0.524 * WielkoscX.DoubleValue * WielkoscY.DoubleValue * WielkoscZ.DoubleValue / 1000.0;
 
 			Objetosc.Text = obj.ToString("0.##", CultureInfo.InvariantCulture);
 		}
