@@ -1,5 +1,3 @@
-#pragma warning disable CS1584,CS1581,CS1580
-
 using System.Windows.Forms;
 using Lormebex.Printing;
 
