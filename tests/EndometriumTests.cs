@@ -60,7 +60,7 @@ namespace Lormebex.Ginekologia.Tests
 			Pick(p.ObrazPanel, "fazy wydzielniczej");
 			p.ZmianaWJamieCheck.Checked = true;
 			p.ZmianWJamieSelector.Dodaj();
-			p.ZmianaWJamie.WYmiaryX.Text = "10";
+			p.ZmianaWJamie.WymiaryX.Text = "10";
 			p.ZmianaWJamie.WymiaryY.Text = "8";
 			p.ZmianaWJamie.Lokalizacja.Text = "dno";
 			p.ZmianaWJamie.checkBoxPlp.Checked = true;

@@ -9,7 +9,7 @@ namespace Lormebex.Ginekologia
 	public class ZmianaWJamie : System.Windows.Forms.UserControl
 	{
 		public Lormebex.Common.NumericTextBox WymiaryY;
-		public Lormebex.Common.NumericTextBox WYmiaryX;
+		public Lormebex.Common.NumericTextBox WymiaryX;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label label4;
@@ -50,7 +50,7 @@ namespace Lormebex.Ginekologia
 		private void InitializeComponent()
 		{
 			this.WymiaryY = new Lormebex.Common.NumericTextBox();
-			this.WYmiaryX = new Lormebex.Common.NumericTextBox();
+			this.WymiaryX = new Lormebex.Common.NumericTextBox();
 			this.label6 = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
@@ -75,19 +75,19 @@ namespace Lormebex.Ginekologia
 			this.WymiaryY.Text = "0";
 			this.WymiaryY.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// WYmiaryX
+			// WymiaryX
 			// 
-			this.WYmiaryX.AllowFloat = true;
-			this.WYmiaryX.BackColor = System.Drawing.SystemColors.Window;
-			this.WYmiaryX.DefaultBgColor = System.Drawing.SystemColors.Window;
-			this.WYmiaryX.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.WYmiaryX.Location = new System.Drawing.Point(64, 24);
-			this.WYmiaryX.MaxLength = 20;
-			this.WYmiaryX.Name = "WYmiaryX";
-			this.WYmiaryX.Size = new System.Drawing.Size(40, 20);
-			this.WYmiaryX.TabIndex = 1;
-			this.WYmiaryX.Text = "0";
-			this.WYmiaryX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.WymiaryX.AllowFloat = true;
+			this.WymiaryX.BackColor = System.Drawing.SystemColors.Window;
+			this.WymiaryX.DefaultBgColor = System.Drawing.SystemColors.Window;
+			this.WymiaryX.InvalidValueColor = System.Drawing.Color.Tomato;
+			this.WymiaryX.Location = new System.Drawing.Point(64, 24);
+			this.WymiaryX.MaxLength = 20;
+			this.WymiaryX.Name = "WymiaryX";
+			this.WymiaryX.Size = new System.Drawing.Size(40, 20);
+			this.WymiaryX.TabIndex = 1;
+			this.WymiaryX.Text = "0";
+			this.WymiaryX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// label6
 			// 
@@ -175,7 +175,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.checkBoxPlp);
 			this.Controls.Add(this.WymiaryY);
-			this.Controls.Add(this.WYmiaryX);
+			this.Controls.Add(this.WymiaryX);
 			this.Controls.Add(this.label6);
 			this.Controls.Add(this.label5);
 			this.Controls.Add(this.label4);

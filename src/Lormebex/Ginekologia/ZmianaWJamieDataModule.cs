@@ -34,7 +34,7 @@ namespace Lormebex.Ginekologia
 			{
 				ZmianaWJamie z = (ZmianaWJamie)control;
 				this[LOKALIZACJA_KEY] = z.Lokalizacja.Text;
-				this[WYMIAR_X_KEY] = z.WYmiaryX.DoubleValue;
+				this[WYMIAR_X_KEY] = z.WymiaryX.DoubleValue;
 				this[WYMIAR_Y_KEY] = z.WymiaryY.DoubleValue;
 				this[WYMIAR_Z_KEY] = z.WymiaryZ.DoubleValue;
 				this[POLIP_KEY] = z.checkBoxPlp.Checked;
@@ -47,7 +47,7 @@ namespace Lormebex.Ginekologia
 			{
 				ZmianaWJamie z = (ZmianaWJamie)control;
 				z.Lokalizacja.Text = GetString(LOKALIZACJA_KEY);
-				z.WYmiaryX.Text = GetDouble(WYMIAR_X_KEY).ToString(INV);
+				z.WymiaryX.Text = GetDouble(WYMIAR_X_KEY).ToString(INV);
 				z.WymiaryY.Text = GetDouble(WYMIAR_Y_KEY).ToString(INV);
 				z.WymiaryZ.Text = GetDouble(WYMIAR_Z_KEY).ToString(INV);
 				z.checkBoxPlp.Checked = GetBool(POLIP_KEY);
