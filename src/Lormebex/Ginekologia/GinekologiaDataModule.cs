@@ -746,9 +746,9 @@ namespace Lormebex.Ginekologia {
 					}
 
 					if(GetBool(NERKI_CHECK)) {
-						int wklad = GetInt(NERKI_KEY);
+						int nerki = GetInt(NERKI_KEY);
 						render.Write("Nerki: ");
-						if(wklad == 1) {
+						if(nerki == 1) {
 							render.Write("struktura prawidłowa");
 						} else {
 							render.Write("struktura nieprawidłowa");
@@ -761,9 +761,9 @@ namespace Lormebex.Ginekologia {
 					}
 
 					if(GetBool(WATROBA_CHECK)) {
-						int wklad = GetInt(WATROBA_KEY);
+						int watroba = GetInt(WATROBA_KEY);
 						render.Write("Wątroba: ");
-						if(wklad == 1) {
+						if(watroba == 1) {
 							render.Write("struktura prawidłowa");
 						} else {
 							render.Write("struktura nieprawidłowa");
